@@ -1,8 +1,10 @@
+using Android.App;
 using Android.OS;
 using Android.Support.V7.App;
 
 namespace MobileSMARTS.CallanexN7000R
 {
+    [Activity(MainLauncher = true)]
     public class MainActivity : AppCompatActivity
     {
         protected override void OnCreate(Bundle savedInstanceState)

@@ -1,0 +1,31 @@
+namespace Alnotor.Barcoding
+{
+    public enum BarcodeType
+    {
+        Unknown,
+        AztecRunes,
+        Aztec,
+        AztecInverse,
+        Codabar,
+        DataMatrix,
+        Code128,
+        QR,
+        PDF417,
+        Code93,
+        Maxicode,
+        Hanxin,
+        MicroQR,
+        MicroPDF,
+        MicroPDF417,
+        GS1_Databar_Expanded,
+        GS1_Composite,
+        UPC_A,
+        EAN13,
+        EAN8,
+        Code39,
+        Interleaved25,
+        C25_Industrial,
+        MSI_Plessey,
+        GS1_QR
+    }
+}
