@@ -45,10 +45,11 @@ namespace StandIn
             Engine = new ScanEngine();
             AndroidSystem.RegisterReceiver(Application.Context, Engine, new IntentFilter("ACTION_BAR_SCANCFG"));
             AndroidSystem.AddDeviceActivity(new ComponentName("com.lanveren.decoder", "com.lanveren.decoder.ScannerSettings"));
-            Manager = withDecoder ? new DecoderManager(Engine) : null;
+            Manager = null;
             if (withDecoder)
             {
                 var engine = Engine;
+                Manager = new DecoderManager(engine);
                 AndroidSystem.AddDeviceService("com.lanveren.decoder.IDecoderService", new ComponentName("com.lanveren.decoder", "com.lanveren.decoder.DecoderService"),
                     () => Java.Lang.Object.GetObject<IBinder>(JavaVM.NewRef(new JavaBinderProxy(new DecoderServiceBinder(engine))), JniHandleOwnership.TransferLocalRef));
             }

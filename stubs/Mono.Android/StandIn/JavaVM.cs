@@ -201,11 +201,14 @@ namespace StandIn.Jvm
         }
 
         /// <summary>
-        /// Calls the method of that name and signature, on javaClass, with the arguments read from
-        /// their JNI values according to the signature.
+        /// Calls the method "name.signature", as the binding writes it, on javaClass, with the
+        /// arguments read from their JNI values according to the signature.
         /// </summary>
-        public static unsafe object Call(object self, JavaClass javaClass, string name, string signature, long* args)
+        public static unsafe object Call(object self, JavaClass javaClass, string encodedMember, long* args)
         {
+            var dot = encodedMember.IndexOf('.');
+            var name = encodedMember.Substring(0, dot);
+            var signature = encodedMember.Substring(dot + 1);
             var types = ParameterTypes(signature);
             var values = new object[types.Count];
             for (int i = 0; i < values.Length; i++)
@@ -235,14 +238,12 @@ namespace StandIn.Jvm
         }
 
         /// <summary>
-        /// A virtual call on the Java object of that handle, "name.signature" as the binding writes
-        /// it.
+        /// A virtual call on the Java object of that handle.
         /// </summary>
         public static unsafe object CallVirtual(IntPtr self, string encodedMember, long* args)
         {
-            var dot = encodedMember.IndexOf('.');
             var target = Resolve(self);
-            return Call(target, ClassOf(target), encodedMember.Substring(0, dot), encodedMember.Substring(dot + 1), args);
+            return Call(target, ClassOf(target), encodedMember, args);
         }
 
         private static List<char> ParameterTypes(string signature)

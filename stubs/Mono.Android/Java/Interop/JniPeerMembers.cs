@@ -145,9 +145,7 @@ namespace Java.Interop
 
         public unsafe JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters)
         {
-            var dot = encodedMember.IndexOf('.');
-            var result = JavaVM.Call(null, members.JniPeerType.Class, encodedMember.Substring(0, dot), encodedMember.Substring(dot + 1), (long*)parameters);
-            return new JniObjectReference(JavaVM.NewRef(result));
+            return new JniObjectReference(JavaVM.NewRef(JavaVM.Call(null, members.JniPeerType.Class, encodedMember, (long*)parameters)));
         }
     }
 }
