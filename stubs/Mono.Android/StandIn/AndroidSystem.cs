@@ -52,14 +52,16 @@ namespace StandIn
         /// The installed apps: the loaded assemblies built against Mono.Android, those they
         /// reference, and Mono.Android itself.
         /// </summary>
-        internal static IEnumerable<Assembly> Apps()
+        internal static List<Assembly> Apps()
         {
             var android = typeof(AndroidSystem).Assembly;
-            var apps = AppDomain.CurrentDomain.GetAssemblies().Where(a => a.GetReferencedAssemblies().Any(n => n.Name == android.GetName().Name)).ToList();
+            var androidName = android.GetName().Name;
+            Func<Assembly, bool> builtForAndroid = a => a.GetReferencedAssemblies().Any(n => n.Name == androidName);
+            var apps = AppDomain.CurrentDomain.GetAssemblies().Where(builtForAndroid).ToList();
             foreach (var name in apps.SelectMany(a => a.GetReferencedAssemblies()).ToList())
             {
                 var assembly = Assembly.Load(name);
-                if (!apps.Contains(assembly) && assembly.GetReferencedAssemblies().Any(n => n.Name == android.GetName().Name))
+                if (!apps.Contains(assembly) && builtForAndroid(assembly))
                     apps.Add(assembly);
             }
             apps.Add(android);

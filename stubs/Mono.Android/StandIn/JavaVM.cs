@@ -314,14 +314,15 @@ namespace StandIn.Jvm
 
         private static Type ManagedType(JavaClass javaClass, Type wanted)
         {
-            foreach (var assembly in AndroidSystem.Apps())
+            var apps = AndroidSystem.Apps();
+            foreach (var assembly in apps)
             {
                 if (registered.Add(assembly))
                     assembly.GetType("Java.Interop.__TypeRegistrations")?.GetMethod("RegisterPackages")?.Invoke(null, null);
             }
             for (var c = javaClass; c != null; c = c.Super)
             {
-                var type = TypeManager.Lookup(c.Name) ?? ByConvention(c.Name);
+                var type = TypeManager.Lookup(c.Name) ?? ByConvention(c.Name, apps);
                 if (type != null && !type.IsAbstract && wanted.IsAssignableFrom(type))
                     return type;
             }
@@ -334,10 +335,10 @@ namespace StandIn.Jvm
         /// The binding convention: each package segment capitalized (com/lanveren/decoder →
         /// Com.Lanveren.Decoder, android/os → Android.OS), nested class names joined.
         /// </summary>
-        private static Type ByConvention(string javaName)
+        private static Type ByConvention(string javaName, List<Assembly> apps)
         {
             var managed = javaName.Replace('/', '.').Replace("$", "");
-            return AndroidSystem.Apps().Select(a => a.GetType(managed, false, true)).FirstOrDefault(t => t != null);
+            return apps.Select(a => a.GetType(managed, false, true)).FirstOrDefault(t => t != null);
         }
     }
 }
