@@ -120,6 +120,11 @@ namespace N7000R.Tests
             Device.Press(Trigger.Main, "AFTER", 9, 5);
 
             Assert.Empty(host.Scans);
+
+            // A host that disposes its scanner itself before it unbinds.
+            host = Host.Scanning();
+            host.Scanner.Dispose();
+            Application.Context.UnbindService(host);
         }
 
         [Fact]

@@ -91,6 +91,10 @@ namespace N7000R.Tests
             Assert.Equal(2, lines.Length);
             Assert.EndsWith("Error: broken System.InvalidOperationException: no decoder", lines[0]);
             Assert.EndsWith("Warning: odd", lines[1]);
+
+            // A log that can't be written, as on a device where storage isn't granted: nothing throws.
+            Log.Initialize(Path.Combine(file, "errors.log"), true, "All", false);
+            Log.Write("lost", Log.LogType.Error);
         }
     }
 }

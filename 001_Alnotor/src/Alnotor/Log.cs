@@ -26,10 +26,17 @@ namespace Alnotor
         /// </summary>
         public static void Initialize(string fileName, bool deleteOldLog, string logTypes, bool copyToDebugLog)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(fileName));
-            if (deleteOldLog)
+            try
             {
-                File.Delete(fileName);
+                Directory.CreateDirectory(Path.GetDirectoryName(fileName));
+                if (deleteOldLog)
+                {
+                    File.Delete(fileName);
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                // A log that can't be written must not stop the plugin.
             }
             Log.fileName = fileName;
             Log.logTypes = logTypes.Split(',').Select(t => t.Trim()).ToArray();
@@ -58,7 +65,13 @@ namespace Alnotor
             {
                 line += " " + exception;
             }
-            File.AppendAllText(fileName, line + Environment.NewLine);
+            try
+            {
+                File.AppendAllText(fileName, line + Environment.NewLine);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+            }
             if (copyToDebugLog)
             {
                 Android.Util.Log.Debug("Alnotor", line);

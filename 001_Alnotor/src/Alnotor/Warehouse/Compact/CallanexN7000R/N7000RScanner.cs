@@ -95,7 +95,10 @@ namespace Alnotor.Warehouse.Compact.CallanexN7000R
             }
 
             if (receiver != null)
+            {
                 context.UnregisterReceiver(receiver);
+                receiver = null;
+            }
 
             base.Dispose(disposing);
         }
