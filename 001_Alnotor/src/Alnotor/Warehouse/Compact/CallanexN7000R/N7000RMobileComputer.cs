@@ -16,11 +16,7 @@ namespace Alnotor.Warehouse.Compact.CallanexN7000R
 
 		public override string GetModelAndCode()
 		{
-            string serial;
-
-            serial = Build.Serial;
-            
-			string modelAndCode = "N7000R-" + serial;
+			string modelAndCode = "N7000R-" + Build.Serial;
 			modelAndCode = modelAndCode.Trim();
 			modelAndCode = modelAndCode.Trim('\0');
 			modelAndCode = modelAndCode.Replace(" ", "");
