@@ -138,13 +138,13 @@ namespace Alnotor.Warehouse.Compact.CallanexN7000R
                 trigger = 1;
             }
 
-            var IntenttAscanSettings = new Intent("ACTION_BAR_SCANCFG");
-            IntenttAscanSettings.PutExtra("TRIGGER_MODE_MAIN", trigger);
-            IntenttAscanSettings.PutExtra("TRIGGER_MODE_LEFT", trigger);
-            IntenttAscanSettings.PutExtra("TRIGGER_MODE_RIGHT", trigger);
-            IntenttAscanSettings.PutExtra("TRIGGER_MODE_BLACK", trigger);
+            var IntentScanSettings = new Intent("ACTION_BAR_SCANCFG");
+            IntentScanSettings.PutExtra("TRIGGER_MODE_MAIN", trigger);
+            IntentScanSettings.PutExtra("TRIGGER_MODE_LEFT", trigger);
+            IntentScanSettings.PutExtra("TRIGGER_MODE_RIGHT", trigger);
+            IntentScanSettings.PutExtra("TRIGGER_MODE_BLACK", trigger);
 
-            context.SendBroadcast(IntenttAscanSettings);
+            context.SendBroadcast(IntentScanSettings);
 
             System.Threading.Thread.Sleep(500);
         }
@@ -270,14 +270,12 @@ namespace Alnotor.Warehouse.Compact.CallanexN7000R
             public override void OnReceive(Context context, Intent intent)
             {
                 string value = intent.GetStringExtra("SCAN_BARCODE1");
-                int b = intent.GetIntExtra("SCAN_BARCODE_TYPE", -1);
+                int typeCode = intent.GetIntExtra("SCAN_BARCODE_TYPE", -1);
                 string status = intent.GetStringExtra("SCAN_STATE");
 
                 if ("ok".Equals(status))
                 {
-                    var t = b > 0 ? Barcode2BarcodeType(b) : BarcodeType.Unknown;
-                    
-                    _scanner.OnScan(value, t);
+                    _scanner.OnScan(value, typeCode > 0 ? Barcode2BarcodeType(typeCode) : BarcodeType.Unknown);
                 }
                 else
                 {
