@@ -152,7 +152,7 @@ namespace Alnotor.Warehouse.Compact.CallanexN7000R
         private void SetSettings()
         {
             var IntentScanSettings = new Intent("ACTION_BAR_SCANCFG");
-            IntentScanSettings.PutExtra("EXTRA_SCAN_MODE", 3);
+            IntentScanSettings.PutExtra("EXTRA_SCAN_MODE", Constants.TransferByBroadcast);
             IntentScanSettings.PutExtra("EXTRA_TRIG_MODE", 0);
 
 
