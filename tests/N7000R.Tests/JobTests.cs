@@ -17,7 +17,7 @@ namespace N7000R.Tests
         private static readonly int[] MappedIds = { 0, 1, 2, 3, 4, 8, 9, 10, 11, 12, 13, 15, 17, 19, 20, 27, 31, 35, 36, 38, 40, 47, 48 };
 
         [Fact]
-        public void J1_BindingThePluginGivesTheDeviceAndTheScannerAndStartsTheLog()
+        public void BindingThePluginGivesTheDeviceAndTheScannerAndStartsTheLog()
         {
             var host = Host.Bind();
 
@@ -27,7 +27,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J2_DeviceIdentityComesFromTheSerialWithoutSpacesTrailingWhiteSpaceOrNuls()
+        public void DeviceIdentityComesFromTheSerialWithoutSpacesTrailingWhiteSpaceOrNuls()
         {
             var device = Host.Bind().Plugin.Device;
 
@@ -40,7 +40,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J3_InitializeSetsUpTheScanEngineWithTriggersOff()
+        public void InitializeSetsUpTheScanEngineWithTriggersOff()
         {
             var host = Host.Bind();
 
@@ -59,7 +59,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J4_TurnOnLetsEveryTriggerScanAndTurnOffStopsThem()
+        public void TurnOnLetsEveryTriggerScanAndTurnOffStopsThem()
         {
             var host = Host.Scanning();
 
@@ -74,7 +74,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J5_AScanReachesTheHostWithItsTextAndType()
+        public void AScanReachesTheHostWithItsTextAndType()
         {
             var host = Host.Scanning();
 
@@ -84,7 +84,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J6_DefaultsTurnOnEveryMappedSymbologyAndOnlyOrDisableNarrowThem()
+        public void DefaultsTurnOnEveryMappedSymbologyAndOnlyOrDisableNarrowThem()
         {
             var host = Host.Bind();
             host.Scanner.Initialize();
@@ -101,7 +101,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J7_ShowSettingsOpensTheDecodersSettingsScreen()
+        public void ShowSettingsOpensTheDecodersSettingsScreen()
         {
             var scanner = Host.Bind().Scanner;
 
@@ -112,7 +112,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J8_UnbindingDestroysTheServiceAndNoScanIsDeliveredAfter()
+        public void UnbindingDestroysTheServiceAndNoScanIsDeliveredAfter()
         {
             var host = Host.Scanning();
 
@@ -128,7 +128,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J9_LaunchingTheAppCreatesMainActivity()
+        public void LaunchingTheAppCreatesMainActivity()
         {
             Device.Reset();
 
@@ -138,7 +138,7 @@ namespace N7000R.Tests
         }
 
         [Fact]
-        public void J10_TheDecoderApiReachesTheEngineThroughTheManagerAndTheServiceProxy()
+        public void TheDecoderApiReachesTheEngineThroughTheManagerAndTheServiceProxy()
         {
             var host = Host.Bind("com.lanveren.decoder.IDecoderService");
 
